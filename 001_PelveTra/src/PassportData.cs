@@ -53,8 +53,8 @@ namespace PelveTra
 
             SqlCommand command4 = new SqlCommand("SELECT P.date_issued From PassportData P inner join Employee E ON E.id_passport = P.id_passport WHERE E.login = @login", dataBase.GetConnection());
             command4.Parameters.AddWithValue("@login", Authorization.login);
-            // Setting Text makes the picker parse the date string read from the database.
-            textDateIssued.Text = command4.ExecuteScalar().ToString();
+            // The date read from the database is set as the picker's Value.
+            textDateIssued.Value = Convert.ToDateTime(command4.ExecuteScalar().ToString());
 
             SqlCommand command5 = new SqlCommand("SELECT P.registration From PassportData P inner join Employee E ON E.id_passport = P.id_passport WHERE E.login = @login", dataBase.GetConnection());
             command5.Parameters.AddWithValue("@login", Authorization.login);

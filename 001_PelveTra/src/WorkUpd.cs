@@ -66,11 +66,11 @@ namespace PelveTra
 
             textEmployee.Text = employee;
             textcondition.Text = condition;
-            textData_start.Text = data_start;
+            textData_start.Value = Convert.ToDateTime(data_start);
             // Each column is read with its own scalar query over the connection opened above.
             SqlCommand command_data_end = new SqlCommand("Select data_end From Work Where id_work = @id_work", dataBase.GetConnection());
             command_data_end.Parameters.AddWithValue("@id_work", id_work);
-            textData_end.Text = command_data_end.ExecuteScalar().ToString();
+            textData_end.Value = Convert.ToDateTime(command_data_end.ExecuteScalar().ToString());
             SqlCommand command_duration = new SqlCommand("Select duration From Work Where id_work = @id_work", dataBase.GetConnection());
             command_duration.Parameters.AddWithValue("@id_work", id_work);
             textDuration.Text = command_duration.ExecuteScalar().ToString();
