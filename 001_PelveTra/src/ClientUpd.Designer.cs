@@ -69,8 +69,8 @@ namespace PelveTra
             // 
             // contractBindingSource
             // 
-            this.contractBindingSource.DataMember = "Contract";
             this.contractBindingSource.DataSource = this.pPSelmerelDataSetContractBindingSource;
+            this.contractBindingSource.DataMember = "Contract";
             // 
             // pPSelmerelDataSetContractBindingSource
             // 

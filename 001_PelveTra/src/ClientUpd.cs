@@ -28,6 +28,9 @@ namespace PelveTra
         public ClientUpd(string id_client, string name_organization, string address, string phone, string email)
         {
             InitializeComponent();
+            // Mono connects the bound combo boxes to their lists only when the form is shown, which
+            // would replace the texts set below; a binding context made now connects them at once.
+            BindingContext = new BindingContext();
            
             // The Contract and Pol lists are filled before any values are set. This lets
             // textPol.Text below and textContract.Text in ClientUpd_Load match items that already

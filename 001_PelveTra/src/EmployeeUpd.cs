@@ -24,6 +24,9 @@ namespace PelveTra
         public EmployeeUpd(string id_employee, string surname, string name, string patronymic, string pol, string date_of_birth, string phone, string login, string role)
         {
             InitializeComponent();
+            // Mono connects the bound combo boxes to their lists only when the form is shown, which
+            // would replace the texts set below; a binding context made now connects them at once.
+            BindingContext = new BindingContext();
             this.polTableAdapter.Fill(this.pP_SelmerelDataSet_Pol.Pol);
             this.id_employee = id_employee;
             this.surname = surname;

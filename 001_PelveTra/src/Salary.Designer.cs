@@ -64,8 +64,8 @@ namespace PelveTra
             // 
             // employeeBindingSource
             // 
-            this.employeeBindingSource.DataMember = "Employee";
             this.employeeBindingSource.DataSource = this.pPSelmerelDataSetEmployeeBindingSource;
+            this.employeeBindingSource.DataMember = "Employee";
             // 
             // pPSelmerelDataSetEmployeeBindingSource
             // 

@@ -224,8 +224,8 @@ namespace PelveTra
             // 
             // clientBindingSource
             // 
-            this.clientBindingSource.DataMember = "Client";
             this.clientBindingSource.DataSource = this.pPSelmerelDataSetClientBindingSource;
+            this.clientBindingSource.DataMember = "Client";
             // 
             // pPSelmerelDataSetClientBindingSource
             // 

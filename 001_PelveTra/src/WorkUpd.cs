@@ -40,6 +40,9 @@ namespace PelveTra
         public WorkUpd(string id_work, string condition, string employee, string data_start, string client, string type_work)
         {
             InitializeComponent();
+            // Mono connects the bound combo boxes to their lists only when the form is shown, which
+            // would replace the texts set below; a binding context made now connects them at once.
+            BindingContext = new BindingContext();
             dataBase.openConnection();
             // Offers only products not yet linked to any work, so one equipment item cannot be
             // attached to two orders.
