@@ -175,7 +175,6 @@ class TdsSession
 
     byte[] Run(string sql, Dictionary<string, object> parameters, bool rpc)
     {
-        Console.WriteLine(sql + " " + string.Join(",", parameters.Select(p => p.Key + "=" + p.Value)));
         List<StatementResult> results = database.Execute(sql, parameters);
         var w = new TokenWriter();
         for (int i = 0; i < results.Count; i++)
