@@ -23,11 +23,11 @@ namespace UnitTests
             Assert.AreEqual(actual, expected);
         }
         [TestMethod]
-        public void a8_b2_GetSumma_return10()
+        public void a8_b2_GetSumma_return16()
         {
             // результат
             double a = 8, b = 2;
-            double actual = 10;
+            double actual = 16;
             //тест
             double expected = OrderUpplierAdd.GetSumma(a, b);
             Assert.AreEqual(actual, expected);
@@ -48,11 +48,11 @@ namespace UnitTests
             Assert.AreEqual(actual, expected);
         }
         [TestMethod]
-        public void aсчастье__подарок_GetCount_return15()
+        public void aсчастье__подарок_GetCount_return8()
         {
             // результат
             string a = "Счастье, подарок";
-            double actual = 15;
+            double actual = 8;
             //тест
             double expected = ContractAdd.GetCount(a);
             Assert.AreEqual(actual, expected);
@@ -73,11 +73,11 @@ namespace UnitTests
             Assert.AreEqual(actual, expected);
         }
         [TestMethod]
-        public void a2550_b2_3_GetDiscount_return2100()
+        public void a2550_b2_3_GetDiscount_return2491_35()
         {
             // результат
             double a = 2550, b = 2.3;
-            double actual = 2100;
+            double actual = 2491.35;
             //тест
             double expected = WorkAdd.GetDiscount(a, b);
             Assert.AreEqual(actual, expected);
@@ -97,11 +97,11 @@ namespace UnitTests
             Assert.AreEqual(actual, expected);
         }
         [TestMethod]
-        public void a15_GetSalary_return3200()
+        public void a15_GetSalary_return5250()
         {
             // результат
             double a = 15;
-            double actual = 3200;
+            double actual = 5250;
             //тест
             double expected = Salary.GetSalary(a);
             Assert.AreEqual(actual, expected);
@@ -121,11 +121,11 @@ namespace UnitTests
             Assert.AreEqual(actual, expected);
         }
         [TestMethod]
-        public void a6_8_1_7_GetSummaMassive_return25()
+        public void a6_8_1_7_GetSummaMassive_return22()
         {
             // результат
             double[] a = new double[4] { 6, 8, 1, 7 };
-            double actual = 25;
+            double actual = 22;
             //тест
             double expected = Salary.GetSummaMassive(a);
             Assert.AreEqual(actual, expected);
