@@ -7,10 +7,10 @@ using System.Windows.Forms;
 namespace UnitTests
 {
     /// <summary>
-    /// Clicks a button of a shown form and answers every modal window that the click opens, so
-    /// that the click returns: a message box is answered Yes (or OK), and the program's next form,
-    /// opened with ShowDialog, is closed without ending the application. Returns what was shown,
-    /// in order: each message's text, and each form's class name.
+    /// Shows a form and clicks one of its buttons, answering every modal window that the click
+    /// opens, so that the click returns: a message box is answered Yes (or OK), and the program's
+    /// next form, opened with ShowDialog, is closed without ending the application. Returns what
+    /// was shown, in order: each message's text, and each form's class name.
     /// </summary>
     static class Dialogs
     {
@@ -40,6 +40,8 @@ namespace UnitTests
                     }
                 };
                 timer.Start();
+                // A form hides itself when it opens the next one: shown again, it can be clicked again.
+                form.Show();
                 ((Button)form.Controls.Find(button, true).Single()).PerformClick();
             }
             return shown;

@@ -90,6 +90,9 @@ class Database
     /// <summary>The declared type of a column; for an expression, the kind of its values.</summary>
     static ColumnType TypeOf(string declared, List<object[]> rows, int i)
     {
+        // For a column without a declared type Microsoft.Data.Sqlite names a storage class instead.
+        if (declared is "INTEGER" or "REAL" or "TEXT" or "BLOB")
+            declared = "";
         string type = Regex.Replace(declared ?? "", @"\(.*", "").Trim().ToLowerInvariant();
         switch (type)
         {
