@@ -28,12 +28,15 @@ class Database
     {
         connection.Open();
         connection.CreateFunction("month", (string value) => value == null ? (int?)null : ParseDate(value).Month);
+        // SQL Server's default collation: case does not count, nor do trailing spaces.
+        connection.CreateCollation("CI", (x, y) => string.Compare(x.TrimEnd(), y.TrimEnd(), StringComparison.InvariantCultureIgnoreCase));
         using (var pragma = new SqliteCommand("PRAGMA foreign_keys = ON", connection))
             pragma.ExecuteNonQuery();
         foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
         {
             // A server has one database here: CREATE DATABASE and USE have nothing to do.
             string sql = Regex.Replace(batch, @"^\s*(CREATE\s+DATABASE|USE)\b[^;]*;", "", RegexOptions.Multiline | RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bn?(var)?char\s*\(\s*(\d+|max)\s*\)", "$0 COLLATE CI", RegexOptions.IgnoreCase);
             if (sql.Trim().Length > 0)
                 Execute(sql, new Dictionary<string, object>());
         }
