@@ -6,7 +6,7 @@ using Microsoft.Data.Sqlite;
 
 namespace SqlServerStub;
 
-/// <summary>One column of a result: its name, the SQL Server type to send, and its values.</summary>
+/// <summary>One column of a result: its name and the SQL Server type it is sent as.</summary>
 record Column(string Name, ColumnType Type);
 
 enum ColumnType { Int, BigInt, Float, DateTime, NVarChar }

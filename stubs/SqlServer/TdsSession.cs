@@ -220,7 +220,7 @@ class TdsSession
     }
 
     /// <summary>B_VARCHAR: length in characters as one byte, then UTF-16.</summary>
-    internal static byte[] VarChar(string text) => Prepend((byte)text.Length, Encoding.Unicode.GetBytes(text));
+    static byte[] VarChar(string text) => Prepend((byte)text.Length, Encoding.Unicode.GetBytes(text));
 
     static byte[] Prepend(byte first, byte[] rest) => new[] { first }.Concat(rest).ToArray();
 
