@@ -221,18 +221,16 @@ namespace PelveTra
                             command_.Parameters.AddWithValue("@id_client", id_client);
                             command_.ExecuteNonQuery();
                         }
+                        dataBase.closeConnection();
                         MessageBox.Show("Запись успешно изменена");
                         // upd_client always keeps one free slot at the end. The name goes into
                         // that slot, then the array grows by one. Example: with length 1, the name
                         // lands in [0] and the length becomes 2.
                         upd_client[upd_client.Length - 1] = textNameOrganization.Text;
                         Array.Resize(ref upd_client, upd_client.Length + 1);
-                        // ShowDialog blocks, so closeConnection below runs only after the Client
-                        // form is closed.
                         this.Hide();
                         Client client = new Client();
                         client.ShowDialog();
-                        dataBase.closeConnection();
                     }
                 }
             }

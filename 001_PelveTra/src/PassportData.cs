@@ -125,19 +125,19 @@ namespace PelveTra
 
             else
             {
-                // Reads the stored series, not the edited text, so the exclusion below compares
-                // against what is saved now.
-                SqlCommand command30 = new SqlCommand("SELECT PD.series From Employee E inner join PassportData PD ON PD.id_passport = E.id_passport WHERE login = @login", dataBase.GetConnection());
+                // Reads the signed-in employee's own passport row, so the exclusion below leaves
+                // it out.
+                SqlCommand command30 = new SqlCommand("SELECT PD.id_passport From Employee E inner join PassportData PD ON PD.id_passport = E.id_passport WHERE login = @login", dataBase.GetConnection());
                 command30.Parameters.AddWithValue("@login", Authorization.login);
-                string seriesNow = command30.ExecuteScalar().ToString();
+                string idNow = command30.ExecuteScalar().ToString();
 
-                // A row conflicts only if its series equals the entered one and differs from the
-                // stored current series, so keeping one's own series passes; the number is not
-                // compared.
-                string querystring3 = "SELECT id_passport From PassportData WHERE series = @series and series <> @seriesNow";
+                // A row conflicts if another person's passport has the entered series and number,
+                // so keeping one's own passport passes.
+                string querystring3 = "SELECT id_passport From PassportData WHERE series = @series and number = @number and id_passport <> @idNow";
                 SqlDataAdapter adapter3 = new SqlDataAdapter(querystring3, dataBase.GetConnection());
                 adapter3.SelectCommand.Parameters.AddWithValue("@series", textSeries.Text);
-                adapter3.SelectCommand.Parameters.AddWithValue("@seriesNow", seriesNow);
+                adapter3.SelectCommand.Parameters.AddWithValue("@number", textNomer.Text);
+                adapter3.SelectCommand.Parameters.AddWithValue("@idNow", idNow);
 
                 DataTable table3 = new DataTable();
                 adapter3.Fill(table3);
@@ -175,6 +175,7 @@ namespace PelveTra
                     }
                 }
             }
+            dataBase.closeConnection();
         }
 
         protected override void Dispose(bool disposing)

@@ -109,6 +109,7 @@ namespace PelveTra
 
             string pass_1 = text_password2.Text;
             string pass = command.ExecuteScalar().ToString();
+            dataBase.closeConnection();
 
             Shifr.phraze = text_password1.Text;
             Shifr shifr1 = new Shifr();

@@ -40,7 +40,7 @@ namespace PelveTra
             }
             else
             {
-                string request_employee_id = "Select W.complexity From Work W inner join Employee E ON W.id_employee = E.id_employee Where E.surname = @surname and W.data_end > @data_start and W.data_end < @data_end";
+                string request_employee_id = "Select W.complexity From Work W inner join Employee E ON W.id_employee = E.id_employee Where E.surname = @surname and W.data_end >= @data_start and W.data_end <= @data_end";
                 SqlCommand command = new SqlCommand(request_employee_id, dataBase.GetConnection());
                 command.Parameters.AddWithValue("@surname", textEmployee.Text);
                 command.Parameters.AddWithValue("@data_start", Convert.ToDateTime(textData_start.Text));

@@ -132,14 +132,14 @@ namespace PelveTra
                                     // for such clients.
                                     if (this.labelDiscount.Text != "Клиент не имеет договора")
                                     {
-                                        // Remaining contract hours for this month: the contract's
-                                        // count_hours minus the complexity of this client's work
-                                        // rows whose data_start falls in the current month. For
-                                        // example, 40 contracted hours with 30 already booked
-                                        // leave 10.
-                                        SqlCommand command3 = new SqlCommand("Select c.count_hours - sum(w.complexity) From Work w inner join Client cl ON w.id_client = cl.id_client inner join Contract c ON cl.id_contract = c.id_contract where cl.name_organization = @name_organization and month(w.data_start) = month(@today)  Group by c.count_hours", dataBase.GetConnection());
+                                        // Remaining contract hours for the month of the new work's
+                                        // start date: the contract's count_hours minus the
+                                        // complexity of this client's work rows whose data_start
+                                        // falls in that month of that year. For example, 40
+                                        // contracted hours with 30 already booked leave 10.
+                                        SqlCommand command3 = new SqlCommand("Select c.count_hours - sum(w.complexity) From Work w inner join Client cl ON w.id_client = cl.id_client inner join Contract c ON cl.id_contract = c.id_contract where cl.name_organization = @name_organization and month(w.data_start) = month(@data_start) and year(w.data_start) = year(@data_start)  Group by c.count_hours", dataBase.GetConnection());
                                         command3.Parameters.AddWithValue("@name_organization", this.textClient.Text);
-                                        command3.Parameters.AddWithValue("@today", DateTime.Today);
+                                        command3.Parameters.AddWithValue("@data_start", this.textData_start.Value);
                                         double number3;
                                         // With no matching work rows the query returns no row and
                                         // ExecuteScalar gives null, so the full contracted hours
@@ -159,6 +159,7 @@ namespace PelveTra
                                         if (number3 < Convert.ToDouble(this.textComplexity.Text))
                                         {
                                             MessageBox.Show("Трудоёмкость больше чем указано в договоре");
+                                            dataBase.closeConnection();
                                             return;
                                         }
                                     }
@@ -243,8 +244,8 @@ namespace PelveTra
                         }
                     }
                 }
-                dataBase.closeConnection();
             }
+            dataBase.closeConnection();
         }
 
         private void textClient_SelectedIndexChanged(object sender, EventArgs e)
@@ -286,7 +287,8 @@ namespace PelveTra
 
         private void textType_work_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The goods picker appears only for this exact type name.
+            // The goods picker appears only for this exact type name; for any other type goods
+            // picked before are cleared, so they are not linked to the work.
             if (this.textType_work.Text == "Установка оборудования")
             {
                 this.textOrder_upplier.Visible = true;
@@ -296,6 +298,7 @@ namespace PelveTra
             {
                 this.textOrder_upplier.Visible = false;
                 this.labelOrder_upplier.Visible = false;
+                this.textOrder_upplier.Text = "";
             }
         }
 
@@ -402,8 +405,14 @@ namespace PelveTra
             char number = e.KeyChar;
             // Shared by the duration, complexity, price and personal discount boxes. Only digits,
             // backspace (code 8) and comma get through, so a comma is the only decimal separator
-            // the user can type.
+            // the user can type. The comma is taken only after a digit and only once, so the text
+            // stays a number that Convert.ToDouble reads.
+            TextBox box = (TextBox)sender;
             if (!Char.IsDigit(number) && number != 8 && e.KeyChar != ',')
+            {
+                e.Handled = true;
+            }
+            else if (number == ',' && (box.SelectionStart == 0 || box.Text.Contains(",")))
             {
                 e.Handled = true;
             }

@@ -93,9 +93,13 @@ namespace PelveTra
                 SqlCommand command_order_upplier = new SqlCommand("Select O.product From Work W inner join OrderUpplier O ON W.id_order_upplier = O.id_order_upplier Where W.id_work = @id_work", dataBase.GetConnection());
                 command_order_upplier.Parameters.AddWithValue("@id_work", id_work);
                 // The product already linked to this work is excluded by the query above, so it is
-                // added to the list separately to keep it selectable.
-                textOrder_upplier.Items.Add(command_order_upplier.ExecuteScalar().ToString());
-                textOrder_upplier.Text = command_order_upplier.ExecuteScalar().ToString();
+                // added to the list separately to keep it selectable. A work saved without goods
+                // has none to add.
+                if (command_order_upplier.ExecuteScalar() != null)
+                {
+                    textOrder_upplier.Items.Add(command_order_upplier.ExecuteScalar().ToString());
+                    textOrder_upplier.Text = command_order_upplier.ExecuteScalar().ToString();
+                }
             }
             SqlCommand command_price = new SqlCommand("Select price From Work Where id_work = @id_work", dataBase.GetConnection());
             command_price.Parameters.AddWithValue("@id_work", id_work);
@@ -226,25 +230,23 @@ namespace PelveTra
                                     if (labelDiscount.Text != "Клиент не имеет договора")
                                     {
                                         // Hours left on the client's contract: count_hours minus
-                                        // the complexity of this client's other works whose start
-                                        // month equals today's month number. Only the month is
-                                        // compared, so works from the same month of any year
-                                        // count, and the date on the form is not used. Example:
-                                        // count_hours 40 and other works summing 30 leave 10, so a
-                                        // complexity of 12 is rejected.
-                                        SqlCommand command_hours = new SqlCommand("Select c.count_hours - sum(w.complexity) From Work w inner join Client cl ON w.id_client = cl.id_client inner join Contract c ON cl.id_contract = c.id_contract where cl.name_organization = @client and w.id_work != @id_work and month(w.data_start) = month(@today)  Group by c.count_hours", dataBase.GetConnection());
+                                        // the complexity of this client's other works that start
+                                        // in the same month and year as the start date on the
+                                        // form. Example: count_hours 40 and other works summing 30
+                                        // leave 10, so a complexity of 12 is rejected.
+                                        SqlCommand command_hours = new SqlCommand("Select c.count_hours - sum(w.complexity) From Work w inner join Client cl ON w.id_client = cl.id_client inner join Contract c ON cl.id_contract = c.id_contract where cl.name_organization = @client and w.id_work != @id_work and month(w.data_start) = month(@data_start) and year(w.data_start) = year(@data_start)  Group by c.count_hours", dataBase.GetConnection());
                                         command_hours.Parameters.AddWithValue("@client", textClient.Text);
                                         // Excluding the edited work keeps its previously saved
                                         // complexity from being counted against the value now
                                         // being entered.
                                         command_hours.Parameters.AddWithValue("@id_work", this.id_work);
-                                        // The month used in the hour check is always today's
-                                        // month.
-                                        command_hours.Parameters.AddWithValue("@today", DateTime.Today);
+                                        // The month used in the hour check is the month of the
+                                        // edited work's start date.
+                                        command_hours.Parameters.AddWithValue("@data_start", textData_start.Value);
 
                                         double hours;
                                         // ExecuteScalar returns null when no other works match
-                                        // this month, so the whole contract allowance is taken
+                                        // that month, so the whole contract allowance is taken
                                         // from the contract instead.
                                         if (command_hours.ExecuteScalar() == null)
                                         {
@@ -261,6 +263,7 @@ namespace PelveTra
                                         if (hours < Convert.ToDouble(textComplexity.Text))
                                         {
                                             MessageBox.Show("Трудоёмкость больше чем указано в договоре");
+                                            dataBase.closeConnection();
                                             return;
                                         }
                                     }
@@ -363,8 +366,12 @@ namespace PelveTra
             char number = e.KeyChar;
             // Used by the duration, complexity, price and personal discount fields. It lets
             // through digits, backspace (char 8) and a comma only, so a comma is the only decimal
-            // separator that can be typed.
+            // separator that can be typed. The comma is taken only after a digit and only once,
+            // so the text stays a number that Convert.ToDouble reads.
+            TextBox box = (TextBox)sender;
             if (!Char.IsDigit(number) && number != 8 && e.KeyChar != ',')
+                e.Handled = true;
+            else if (number == ',' && (box.SelectionStart == 0 || box.Text.Contains(",")))
                 e.Handled = true;
         }
 

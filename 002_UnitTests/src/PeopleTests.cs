@@ -122,17 +122,17 @@ namespace UnitTests
         }
 
         [TestMethod]
-        public void Salary_PaysTheHoursOfWorksEndedInsideThePeriod()
+        public void Salary_PaysTheHoursOfWorksEndedInsideThePeriod_ItsFirstAndLastDayIncluded()
         {
             int id = AddEmployee("Зарплатов", "zarplatov", "Zarplatov1!");
             var command = new SqlCommand(
                 "INSERT INTO Work (id_condition, id_employee, data_start, data_end, duration, complexity, id_client, id_type_work, price, summa, сomments, personalDiscount) VALUES " +
-                "(3, @id, @start, @start, 1, 1, 1, 3, 100, 0, N'', 0), (3, @id, @start, @inside1, 1, 2, 1, 3, 100, 0, N'', 0), " +
-                "(3, @id, @start, @inside2, 1, 3.5, 1, 3, 100, 0, N'', 0), (3, @id, @start, @end, 1, 8, 1, 3, 100, 0, N'', 0)", dataBase.GetConnection());
+                "(3, @id, @before, @before, 1, 1, 1, 3, 100, 0, N'', 0), (3, @id, @before, @start, 1, 2, 1, 3, 100, 0, N'', 0), " +
+                "(3, @id, @before, @inside, 1, 3.5, 1, 3, 100, 0, N'', 0), (3, @id, @before, @end, 1, 8, 1, 3, 100, 0, N'', 0)", dataBase.GetConnection());
             command.Parameters.AddWithValue("@id", id);
+            command.Parameters.AddWithValue("@before", new DateTime(2020, 2, 29));
             command.Parameters.AddWithValue("@start", new DateTime(2020, 3, 1));
-            command.Parameters.AddWithValue("@inside1", new DateTime(2020, 3, 10));
-            command.Parameters.AddWithValue("@inside2", new DateTime(2020, 3, 20));
+            command.Parameters.AddWithValue("@inside", new DateTime(2020, 3, 20));
             command.Parameters.AddWithValue("@end", new DateTime(2020, 3, 31));
             command.ExecuteNonQuery();
 
@@ -143,7 +143,7 @@ namespace UnitTests
             form.Controls.Find("textEmployee", true)[0].Text = "Зарплатов";
 
             CollectionAssert.AreEqual(new string[0], Dialogs.Click(form, "buttonSalary"));
-            StringAssert.EndsWith(form.Controls.Find("labelResult", true)[0].Text, "заработал 1925 рублей");
+            StringAssert.EndsWith(form.Controls.Find("labelResult", true)[0].Text, "заработал 4725 рублей");
         }
 
         [TestMethod]
@@ -182,6 +182,25 @@ namespace UnitTests
             form.Controls.Find("textSeries", true)[0].Text = "570";
             CollectionAssert.AreEqual(new[] { "Поле серия паспорта должно иметь 4 цифры" }, Dialogs.Click(form, "button_save"));
             Assert.AreEqual("5701", Read("SELECT series FROM PassportData WHERE id_passport = @value", 1));
+        }
+
+        [TestMethod]
+        public void PassportData_IsADuplicate_OnlyWithAnotherPassportsSeriesAndNumber()
+        {
+            int id = AddEmployee("Паспортов", "pasportov", "Pasportov1!");
+            Read("INSERT INTO PassportData (series, number, who_issued, date_issued, registration) VALUES " +
+                "(N'6001', N'100001', N'ОУФМС', '2020-01-01', N'г. Пермь'), (N'6001', N'200002', N'ОУФМС', '2020-01-01', N'г. Пермь'); " +
+                "UPDATE Employee SET id_passport = (SELECT min(id_passport) FROM PassportData WHERE number = N'100001') WHERE id_employee = @value", id);
+            Authorization.login = "pasportov";
+            var form = new PassportData();
+            form.Show();
+            form.Controls.Find("textNomer", true)[0].Text = "200002";
+            CollectionAssert.AreEqual(new[] { "Пользователь с такими паспортными данными уже зарегистрирован в системе" }, Dialogs.Click(form, "button_save"));
+
+            form.Controls.Find("textSeries", true)[0].Text = "5701";
+            CollectionAssert.AreEqual(new[] { "Вы точно хотите изменить личные данные?", "Личные данные изменены" }, Dialogs.Click(form, "button_save"));
+            CollectionAssert.AreEqual(new[] { "Вы точно хотите изменить личные данные?", "Личные данные изменены" }, Dialogs.Click(form, "button_save"));
+            Assert.AreEqual("5701", Read("SELECT P.series FROM PassportData P inner join Employee E ON E.id_passport = P.id_passport WHERE E.id_employee = @value", id));
         }
 
         static PasswordChange ChangeOwnPassword(string login, string old, string password, string again)

@@ -34,8 +34,8 @@ namespace UnitTests
         }
 
         /// <summary>
-        /// The count is checked against a fixed number, not the string length of 17, so it depends
-        /// on which characters GetCount counts.
+        /// GetCount counts the characters after the comma: 11 in "Слово, не воробей", the space
+        /// after the comma included, and 8 in "Счастье, подарок".
         /// </summary>
         [TestMethod]
         public void aСлово__не_воробей_GetCount_return11()

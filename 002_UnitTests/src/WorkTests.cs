@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using PelveTra;
@@ -106,14 +107,15 @@ namespace UnitTests
             AddClient("ООО Часы", 0, 10);
             AddWork("ООО Часы", DateTime.Today, 4);
             AddWork("ООО Часы", DateTime.Today.AddMonths(-1), 8);
+            AddWork("ООО Часы", DateTime.Today.AddYears(-1), 8);
 
             WorkAdd form = NewOrder("ООО Часы", "6,5", "100");
             CollectionAssert.AreEqual(new[] { "Трудоёмкость больше чем указано в договоре" }, Dialogs.Click(form, "button_save"));
-            Assert.AreEqual(2, WorkCount("ООО Часы"));
+            Assert.AreEqual(3, WorkCount("ООО Часы"));
 
             form.Controls.Find("textComplexity", true)[0].Text = "6";
             CollectionAssert.AreEqual(new[] { "Запись успешно добавлена в таблицу", "Work" }, Dialogs.Click(form, "button_save"));
-            Assert.AreEqual(3, WorkCount("ООО Часы"));
+            Assert.AreEqual(4, WorkCount("ООО Часы"));
         }
 
         [TestMethod]
@@ -124,6 +126,30 @@ namespace UnitTests
             form.Controls.Find("textPersonalDiscount", true)[0].Text = "95";
             CollectionAssert.AreEqual(new[] { "Скидка не может быть больше 100%" }, Dialogs.Click(form, "buttonPersonalDiscount"));
             Assert.AreEqual("900", form.Controls.Find("textSummaDiscount", true)[0].Text);
+        }
+
+        [TestMethod]
+        public void WorkAdd_NumberBoxes_TakeACommaOnlyAfterADigitAndOnce()
+        {
+            var form = new WorkAdd();
+            form.Show();
+            var price = (TextBox)form.Controls.Find("textPrice", true)[0];
+            price.Text = "";
+            Assert.IsTrue(KeyPress(price, ','));
+            price.Text = "5";
+            price.SelectionStart = 1;
+            Assert.IsFalse(KeyPress(price, ','));
+            price.Text = "5,";
+            price.SelectionStart = 2;
+            Assert.IsTrue(KeyPress(price, ','));
+        }
+
+        /// <summary>A key typed into a box, as its KeyPress handlers see it: true where they refuse it.</summary>
+        static bool KeyPress(TextBox box, char key)
+        {
+            var press = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { press });
+            return press.Handled;
         }
 
         [TestMethod]
@@ -161,6 +187,36 @@ namespace UnitTests
                 Assert.AreEqual(240.0, row.GetDouble(2));
             }
             CollectionAssert.Contains(WorkUpd.upd_work, "ООО Изменение");
+        }
+
+        [TestMethod]
+        public void WorkUpd_HourLimit_CountsTheWorksOfTheEditedWorksMonthAndYear()
+        {
+            AddClient("ООО Прошлый месяц", 0, 10);
+            DateTime lastMonth = DateTime.Today.AddMonths(-1);
+            int id = AddWork("ООО Прошлый месяц", lastMonth, 2);
+            AddWork("ООО Прошлый месяц", DateTime.Today, 8);
+            AddWork("ООО Прошлый месяц", lastMonth.AddYears(-1), 8);
+            var form = new WorkUpd(id.ToString(), "Новая", "Иванов", lastMonth.ToString(), "ООО Прошлый месяц", "Консультация");
+            form.Show();
+            form.Controls.Find("textComplexity", true)[0].Text = "6";
+
+            CollectionAssert.AreEqual(new[] { "Запись успешно изменена", "Work" }, Dialogs.Click(form, "button_save"));
+        }
+
+        [TestMethod]
+        public void WorkUpd_OpensEquipmentInstallationSavedWithoutGoods()
+        {
+            AddClient("ООО Без товара", 0, 100);
+            int id = AddWork("ООО Без товара", DateTime.Today, 2);
+            var command = new SqlCommand("UPDATE Work SET id_type_work = 1 WHERE id_work = @id", dataBase.GetConnection());
+            command.Parameters.AddWithValue("@id", id);
+            command.ExecuteNonQuery();
+
+            var form = new WorkUpd(id.ToString(), "Новая", "Иванов", DateTime.Today.ToString(), "ООО Без товара", "Установка оборудования");
+            form.Show();
+            Assert.IsTrue(form.Controls.Find("textOrder_upplier", true)[0].Visible);
+            Assert.AreEqual("", form.Controls.Find("textOrder_upplier", true)[0].Text);
         }
 
         [TestMethod]

@@ -28,6 +28,7 @@ class Database
     {
         connection.Open();
         connection.CreateFunction("month", (string value) => value == null ? (int?)null : ParseDate(value).Month);
+        connection.CreateFunction("year", (string value) => value == null ? (int?)null : ParseDate(value).Year);
         // SQL Server's default collation: case does not count, nor do trailing spaces.
         connection.CreateCollation("CI", (x, y) => string.Compare(x.TrimEnd(), y.TrimEnd(), StringComparison.InvariantCultureIgnoreCase));
         using (var pragma = new SqliteCommand("PRAGMA foreign_keys = ON", connection))
