@@ -95,10 +95,11 @@ namespace PelveTra
                 // The product already linked to this work is excluded by the query above, so it is
                 // added to the list separately to keep it selectable. A work saved without goods
                 // has none to add.
-                if (command_order_upplier.ExecuteScalar() != null)
+                object order_upplier = command_order_upplier.ExecuteScalar();
+                if (order_upplier != null)
                 {
-                    textOrder_upplier.Items.Add(command_order_upplier.ExecuteScalar().ToString());
-                    textOrder_upplier.Text = command_order_upplier.ExecuteScalar().ToString();
+                    textOrder_upplier.Items.Add(order_upplier.ToString());
+                    textOrder_upplier.Text = order_upplier.ToString();
                 }
             }
             SqlCommand command_price = new SqlCommand("Select price From Work Where id_work = @id_work", dataBase.GetConnection());
